@@ -1,0 +1,10 @@
+using System.Runtime.InteropServices;
+
+namespace vgctrl40;
+
+/// <summary>
+/// Hidden from COM; the interop event wiring uses it for OnResize subscribers.
+/// </summary>
+[ComVisible(false)]
+[TypeLibType(TypeLibTypeFlags.FHidden)]
+public delegate void IvgInspectorEvents_OnResizeEventHandler();
