@@ -6,5 +6,4 @@ namespace vgctrl40;
 /// Hidden from COM; the interop event wiring uses it for OnResize subscribers.
 /// </summary>
 [ComVisible(false)]
-[TypeLibType(TypeLibTypeFlags.FHidden)]
 public delegate void IvgInspectorEvents_OnResizeEventHandler();
