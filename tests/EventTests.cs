@@ -58,7 +58,9 @@ public class EventTests
 
         RaiseAll();
         Assert.Equal(19, handlers.Count);
-        Assert.Equal(handlers.Select(h => h.name).OrderBy(n => n), seen.Distinct().OrderBy(n => n));
+        Assert.Equal(new[] { "OnModifyChange", "OnAddSheet", "OnSheetChange", "OnAddUnit", "OnLinkChanged", "OnSelectChange",
+            "OnDeleteUnit", "OnDeleteSheet", "OnSheetChange", "OnModifyChange", "OnZoomChange", "OnOrgChanged", "OnError",
+            "OnMouseMove", "OnLButtonDown", "OnLButtonUp", "OnRButtonDown", "OnClick", "OnDblClick", "OnKeyDown", "OnMouseWheel" }, seen);
 
         foreach (var (name, handler) in handlers)
         {
