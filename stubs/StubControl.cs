@@ -184,11 +184,7 @@ namespace vgctrl40.Stubs
         public ISheet AddSheet()
         {
             Changing(nameof(AddSheet));
-            StubUnit sheet = NewSheet();
-            sheets.Add(sheet);
-            Raise(e => e.OnAddSheet(sheet));
-            SetCurrent(sheet);
-            return sheet;
+            return Add(NewSheet());
         }
 
         public ISheet CopySheet(IElement AElement)
@@ -196,6 +192,11 @@ namespace vgctrl40.Stubs
             Changing(nameof(CopySheet), AElement.Name);
             StubUnit sheet = NewSheet();
             sheet.CopyFrom((StubUnit)AElement);
+            return Add(sheet);
+        }
+
+        private ISheet Add(StubUnit sheet)
+        {
             sheets.Add(sheet);
             Raise(e => e.OnAddSheet(sheet));
             SetCurrent(sheet);
