@@ -2,6 +2,7 @@
 // so that the event providers can release it with Marshal.ReleaseComObject. It lives as
 // long as its control and counts no references.
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.InteropServices;
@@ -22,7 +23,7 @@ namespace vgctrl40.Stubs
         private static readonly Guid IID_IUnknown = new Guid("00000000-0000-0000-C000-000000000046");
         private static readonly Guid IID_IConnectionPoint = new Guid("B196B286-BAB4-101A-B69C-00AA00341D07");
 
-        private static readonly Dictionary<IntPtr, StubConnectionPoint> points = new Dictionary<IntPtr, StubConnectionPoint>();
+        private static readonly ConcurrentDictionary<IntPtr, StubConnectionPoint> points = new ConcurrentDictionary<IntPtr, StubConnectionPoint>();
         private static readonly Delegate[] methods =
         {
             (QueryInterfaceCall)QueryInterface,
@@ -46,10 +47,7 @@ namespace vgctrl40.Stubs
             this.iid = iid;
             pointer = Marshal.AllocHGlobal(IntPtr.Size);
             Marshal.WriteIntPtr(pointer, vtable);
-            lock (points)
-            {
-                points[pointer] = this;
-            }
+            points[pointer] = this;
         }
 
         /// <summary>The sinks advised now, in the order they were advised.</summary>
