@@ -271,6 +271,7 @@ namespace vgctrl40.Stubs
         public void Undo()
         {
             Call(nameof(Undo));
+            if (!CanUndo()) return;
             redo.Push(Text());
             Restore(undo.Pop());
             SetModified(true);
@@ -279,6 +280,7 @@ namespace vgctrl40.Stubs
         public void Redo()
         {
             Call(nameof(Redo));
+            if (!CanRedo()) return;
             undo.Push(Text());
             Restore(redo.Pop());
             SetModified(true);
@@ -296,6 +298,7 @@ namespace vgctrl40.Stubs
 
         public void PasteFromClipboard()
         {
+            if (!CanPaste()) return;
             Changing(nameof(PasteFromClipboard));
             foreach (StubUnit unit in StubUnit.Read(this, clipboard))
             {

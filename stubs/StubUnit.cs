@@ -143,7 +143,7 @@ namespace vgctrl40.Stubs
         public IUnit CopyUnit(IUnit AUnit)
         {
             owner.Changing(name + "." + nameof(CopyUnit), AUnit.Name);
-            var unit = new StubUnit(owner, AUnit.ClassName, this);
+            var unit = new StubUnit(owner, AUnit.ClassName, this) { name = owner.NewName(AUnit.ClassName) };
             unit.CopyFrom((StubUnit)AUnit);
             Insert(unit);
             return unit;

@@ -120,6 +120,8 @@ public class ControlTests
         Assert.Equal(-1, sheet.FindUnit(box));
         Assert.Same(copy, sheet.get_Units(0));
         Assert.Same(copy, sheet.UnitByName(copy.Name));
+        Assert.NotNull(copy.Name);
+        Assert.NotEqual(box.Name, copy.Name);
         Assert.Equal(5, copy.Bottom);
     }
 
