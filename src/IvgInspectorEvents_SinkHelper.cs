@@ -82,7 +82,7 @@ namespace vgctrl40
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for(int index = 0; index < count; index++)
 				{
 					IvgInspectorEvents_SinkHelper EvSink = (IvgInspectorEvents_SinkHelper) m_aEventSinkHelpers[index];

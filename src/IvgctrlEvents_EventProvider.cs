@@ -54,7 +54,7 @@ namespace vgctrl40
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				for(int index = 0; index < m_aEventSinkHelpers.Count; index++)
+				for(int index = 0; m_aEventSinkHelpers != null && index < m_aEventSinkHelpers.Count; index++)
 				{
 					IvgctrlEvents_SinkHelper EvSink = (IvgctrlEvents_SinkHelper) m_aEventSinkHelpers[index];
 					Delegate current = getDelegate(EvSink);

@@ -109,7 +109,9 @@ public class EventTests
     public void TheLastRemoveReleasesTheConnectionPointAndAnAddFindsItAgain()
     {
         IvgctrlEvents_OnClickEventHandler handler = () => seen.Add("click");
+        events.remove_OnClick(handler);
         events.add_OnClick(handler);
+        events.remove_OnClick(handler);
         events.remove_OnClick(handler);
         Assert.Empty(standIn.Events.Sinks);
 
@@ -146,6 +148,7 @@ public class EventTests
         vgInspector inspector = new vgInspector();
         var inspectorEvents = StandIn.Events<IvgInspectorEvents_Event>(inspector);
         IvgInspectorEvents_OnResizeEventHandler handler = () => seen.Add("resize");
+        inspectorEvents.remove_OnResize(handler);
         inspectorEvents.add_OnResize(handler);
         IUnit unit = ctrl.NewUnit("Rect", 0);
         unit.SetBounds(1, 2, 3, 4);
@@ -153,6 +156,7 @@ public class EventTests
         inspector.ShowPropertyList(unit);
         Assert.Equal(new[] { "Name=" + unit.Name, "ClassName=Rect", "Left=1", "Top=2", "Width=3", "Height=4" },
             StandIn.Behind<StubInspector>(inspector).Properties);
+        inspectorEvents.remove_OnResize(handler);
         inspectorEvents.remove_OnResize(handler);
         inspector.ShowPropertyList(null);
 
