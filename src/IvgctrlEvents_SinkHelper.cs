@@ -45,7 +45,7 @@ namespace vgctrl40
         public IvgctrlEvents_OnSelectChangeEventHandler m_OnSelectChangeDelegate = null;
         public IvgctrlEvents_OnMouseMoveEventHandler m_OnMouseMoveDelegate = null;
 
-        public void OnMouseWheel(bool a)
+        public void OnMouseWheel(bool Forward)
         {
             // Reads the field twice, so a handler cleared from another thread between the check
             // and the call could leave a null delegate; copy it to a local first if handlers
@@ -54,41 +54,31 @@ namespace vgctrl40
             {
                 // Runs on whatever thread the control raises the event on, and an exception from
                 // the handler propagates back into the COM caller.
-                m_OnMouseWheelDelegate(a);
-
-                // The return only leaves the method early; with or without a handler nothing runs
-                // after the check, so every forwarding method behaves the same.
-                return;
+                m_OnMouseWheelDelegate(Forward);
             }
         }
 
-        public void OnKeyDown(int a)
+        public void OnKeyDown(int Key)
         {
             if (m_OnKeyDownDelegate != null)
             {
-                m_OnKeyDownDelegate(a);
-
-                return;
+                m_OnKeyDownDelegate(Key);
             }
         }
 
-        public void OnSheetChange(ISheet a)
+        public void OnSheetChange(ISheet ASheet)
         {
             if (m_OnSheetChangeDelegate != null)
             {
-                m_OnSheetChangeDelegate(a);
-
-                return;
+                m_OnSheetChangeDelegate(ASheet);
             }
         }
 
-        public void OnZoomChange(double a)
+        public void OnZoomChange(double Zoom)
         {
             if (m_OnZoomChangeDelegate != null)
             {
-                m_OnZoomChangeDelegate(a);
-
-                return;
+                m_OnZoomChangeDelegate(Zoom);
             }
         }
 
@@ -97,8 +87,6 @@ namespace vgctrl40
             if (m_OnDblClickDelegate != null)
             {
                 m_OnDblClickDelegate();
-
-                return;
             }
         }
 
@@ -107,20 +95,16 @@ namespace vgctrl40
             if (m_OnClickDelegate != null)
             {
                 m_OnClickDelegate();
-
-                return;
             }
         }
 
-        public void OnRButtonDown(double a, double b)
+        public void OnRButtonDown(double x, double y)
         {
             // The two doubles are passed through unchanged; their units and origin are whatever
             // the control reports.
             if (m_OnRButtonDownDelegate != null)
             {
-                m_OnRButtonDownDelegate(a, b);
-
-                return;
+                m_OnRButtonDownDelegate(x, y);
             }
         }
 
@@ -129,100 +113,80 @@ namespace vgctrl40
             if (m_OnOrgChangedDelegate != null)
             {
                 m_OnOrgChangedDelegate();
-
-                return;
             }
         }
 
-        public void OnLButtonUp(double a, double b)
+        public void OnLButtonUp(double x, double y)
         {
             if (m_OnLButtonUpDelegate != null)
             {
-                m_OnLButtonUpDelegate(a, b);
-
-                return;
+                m_OnLButtonUpDelegate(x, y);
             }
         }
 
-        public void OnError(string a)
+        public void OnError(string Msg)
         {
             if (m_OnErrorDelegate != null)
             {
                 // The error text comes from the control as is and may be null or empty; the
                 // handler must cope with both.
-                m_OnErrorDelegate(a);
-
-                return;
+                m_OnErrorDelegate(Msg);
             }
         }
 
-        public void OnModifyChange(bool a)
+        public void OnModifyChange(bool Modified)
         {
             if (m_OnModifyChangeDelegate != null)
             {
-                m_OnModifyChangeDelegate(a);
-
-                return;
+                m_OnModifyChangeDelegate(Modified);
             }
         }
 
-        public void OnLButtonDown(double a, double b)
+        public void OnLButtonDown(double x, double y)
         {
             if (m_OnLButtonDownDelegate != null)
             {
-                m_OnLButtonDownDelegate(a, b);
-
-                return;
+                m_OnLButtonDownDelegate(x, y);
             }
         }
 
-        public void OnLinkChanged(IUnit a)
+        public void OnLinkChanged(IUnit AUnit)
         {
             if (m_OnLinkChangedDelegate != null)
             {
-                m_OnLinkChangedDelegate(a);
-
-                return;
+                m_OnLinkChangedDelegate(AUnit);
             }
         }
 
-        public void OnDeleteUnit(IUnit a)
+        public void OnDeleteUnit(IUnit AUnit)
         {
             if (m_OnDeleteUnitDelegate != null)
             {
-                m_OnDeleteUnitDelegate(a);
-
-                return;
+                m_OnDeleteUnitDelegate(AUnit);
             }
         }
 
-        public void OnAddUnit(IUnit a)
+        public void OnAddUnit(IUnit AUnit)
         {
             if (m_OnAddUnitDelegate != null)
             {
-                m_OnAddUnitDelegate(a);
-
-                return;
+                m_OnAddUnitDelegate(AUnit);
             }
         }
 
-        public void OnDeleteSheet(ISheet a)
+        public void OnDeleteSheet(ISheet ASheet)
         {
             if (m_OnDeleteSheetDelegate != null)
             {
-                m_OnDeleteSheetDelegate(a);
-
-                return;
+                m_OnDeleteSheetDelegate(ASheet);
             }
         }
 
-        public void OnAddSheet(ISheet a)
+        public void OnAddSheet(ISheet ASheet)
         {
             if (m_OnAddSheetDelegate != null)
             {
-                m_OnAddSheetDelegate(a);
-
-                return;
+                m_OnAddSheetDelegate(ASheet);
             }
         }
 
@@ -231,18 +195,14 @@ namespace vgctrl40
             if (m_OnSelectChangeDelegate != null)
             {
                 m_OnSelectChangeDelegate();
-
-                return;
             }
         }
 
-        public void OnMouseMove(double a, double b)
+        public void OnMouseMove(double x, double y)
         {
             if (m_OnMouseMoveDelegate != null)
             {
-                m_OnMouseMoveDelegate(a, b);
-
-                return;
+                m_OnMouseMoveDelegate(x, y);
             }
         }
     }
