@@ -10,7 +10,7 @@ namespace vgctrl40
 	/// </summary>
 	[ComImport]
 	[Guid("688E0ABB-6CF4-4F41-AC3E-E2CD5DB71EB2")]
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
 	public interface IElement : IUnit
 	{
 		/// <summary>

@@ -6,10 +6,10 @@ namespace vgctrl40
 
     /// <summary>
     /// COM import of the control's group interface; the GUID must match the registered type library
-    /// or the cast from the COM object fails. TypeLibType 0x1040 marks it dispatchable and dual, so
+    /// or the cast from the COM object fails. TypeLibType marks it dispatchable and dual, so
     /// calls go through the vtable in declaration order.
     /// </summary>
-    [ComImport, Guid("542A3811-49CD-4F56-AF52-5E9F1EF7DF92"), TypeLibType((short) 0x1040)]
+    [ComImport, Guid("542A3811-49CD-4F56-AF52-5E9F1EF7DF92"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IGroup
     {
         [DispId(1)]

@@ -6,11 +6,11 @@ namespace vgctrl40
     
     
     /// <summary>
-    /// TypeLibType 4160 combines the Dual (0x40) and Dispatchable (0x1000) flags. Callers can
+    /// TypeLibType combines the Dual and Dispatchable flags. Callers can
     /// therefore bind through the vtable or through IDispatch. For this reason both the member
     /// order and the DispIds below must match the registered type library.
     /// </summary>
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     [Guid("98E6F3DC-5772-4404-B435-B1DF8ECF604A")]
     [ComImport()]
     public interface ILine : vgctrl40.IUnit

@@ -1,10 +1,10 @@
 namespace vgctrl40 {
     /// <summary>
-    /// TypeLibType 4160 is FDual plus FDispatchable, so the object can be called through its vtable
+    /// TypeLibType is FDual plus FDispatchable, so the object can be called through its vtable
     /// or late-bound through IDispatch. Both paths must agree, so every member below keeps its
     /// vtable slot and its DispId together.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibType(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     [System.Runtime.InteropServices.Guid("A6B837BE-985F-444E-90DE-557FC68BF059")]
     [System.Runtime.InteropServices.ComImport()]
     public interface IShape : IUnit {

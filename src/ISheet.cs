@@ -9,7 +9,7 @@ namespace vgctrl40
     /// by DispId. Member order here is the vtable order, so inserting, removing or reordering
     /// members shifts every later slot and makes calls land on the wrong native method.
     /// </summary>
-    [Guid("1C594498-A3DF-41C6-A52C-D7A3A053990E"), TypeLibType(0x1040), ComImport]
+    [Guid("1C594498-A3DF-41C6-A52C-D7A3A053990E"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual), ComImport]
     public interface ISheet : IElement
     {
         /// <summary>

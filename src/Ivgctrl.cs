@@ -5,11 +5,11 @@ namespace vgctrl40
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// TypeLibType 0x1040 marks this a dispatchable, dual-style interface; calls go by the DispId
+    /// TypeLibType marks this a dispatchable, dual-style interface; calls go by the DispId
     /// values below, so each DispId must match the control's type library, and renumbering or
     /// reordering members here breaks dispatch.
     /// </summary>
-    [Guid("465BBD42-50E1-11D7-8803-00E09876BB63"), ComImport, TypeLibType(0x1040)]
+    [Guid("465BBD42-50E1-11D7-8803-00E09876BB63"), ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface Ivgctrl
     {
         /// <summary>

@@ -5,10 +5,10 @@ namespace vgctrl40
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// InterfaceType(2) makes this a pure dispinterface: the control raises events through
+    /// InterfaceIsIDispatch makes this a pure dispinterface: the control raises events through
     /// IDispatch::Invoke by DispId, so a sink must keep these DispIds exactly as declared.
     /// </summary>
-    [ComImport, InterfaceType(2), TypeLibType((short) 0x1000), Guid("465BBD43-50E1-11D7-8803-00E09876BB62")]
+    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable), Guid("465BBD43-50E1-11D7-8803-00E09876BB62")]
     public interface IvgctrlEvents
     {
         /// <summary>
