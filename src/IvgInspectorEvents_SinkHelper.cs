@@ -41,11 +41,8 @@ namespace vgctrl40
 		#region Initialization
 		private void Init()
 		{
-			UCOMIConnectionPoint tmp = null;
-			System.Guid g = new System.Guid(new byte[]{
-						30, 153, 108, 245, 222, 1, 225, 79, 168, 227, 136, 71, 253, 166, 231, 83});
-			m_ConnectionPointContainer.FindConnectionPoint(ref g, out tmp);
-			m_ConnectionPoint = (UCOMIConnectionPoint)tmp;
+			System.Guid g = typeof(IvgInspectorEvents).GUID;
+			m_ConnectionPointContainer.FindConnectionPoint(ref g, out m_ConnectionPoint);
 			m_aEventSinkHelpers = new ArrayList();
 		}
 		#endregion
@@ -64,11 +61,9 @@ namespace vgctrl40
 				}
 
 				IvgInspectorEvents_SinkHelper EvSink = new IvgInspectorEvents_SinkHelper();
-				int cookie = 0;
 				// The sink is advised before its delegate is set; OnResize skips a null delegate,
 				// so an event arriving in between does nothing.
-				m_ConnectionPoint.Advise(EvSink, out cookie);
-				EvSink.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(EvSink, out EvSink.m_dwCookie);
 				EvSink.m_OnResizeDelegate = d;
 				m_aEventSinkHelpers.Add(EvSink);
 			}

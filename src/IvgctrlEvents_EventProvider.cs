@@ -15,10 +15,8 @@ namespace vgctrl40
 		#region Initialization
 		private void Init()
 		{
-			UCOMIConnectionPoint tmp = null;
 			Guid g = typeof(IvgctrlEvents).GUID;
-			m_ConnectionPointContainer.FindConnectionPoint(ref g, out tmp);
-			m_ConnectionPoint = tmp;
+			m_ConnectionPointContainer.FindConnectionPoint(ref g, out m_ConnectionPoint);
 			m_aEventSinkHelpers = new ArrayList();
 		}
 		#endregion
@@ -36,9 +34,7 @@ namespace vgctrl40
 				}
 
 				IvgctrlEvents_SinkHelper EvSink = new IvgctrlEvents_SinkHelper();
-				int cookie = 0;
-				m_ConnectionPoint.Advise(EvSink, out cookie);
-				EvSink.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(EvSink, out EvSink.m_dwCookie);
 				setDelegate(EvSink);
 				m_aEventSinkHelpers.Add(EvSink);
 			}
