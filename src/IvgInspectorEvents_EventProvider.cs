@@ -5,7 +5,7 @@ namespace vgctrl40
 	{
 		#region Cleanup
 		// Unadvises every sink still advised and releases the connection point.
-		private void Finalize()
+		private void Cleanup()
 		{
 			System.Threading.Monitor.Enter(this);
 			try

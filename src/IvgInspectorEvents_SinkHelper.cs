@@ -109,7 +109,7 @@ namespace vgctrl40
 		#region IDisposable Members
 		public void Dispose()
 		{
-			Finalize();		
+			Cleanup();		
 			System.GC.SuppressFinalize(this);
 		}
 		#endregion
